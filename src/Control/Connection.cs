@@ -1,0 +1,49 @@
+using System.Data.SqlClient;
+namespace 区域气象站数据管理系统.Control
+{
+    internal class Connection
+    {
+        private static Connection instance;
+        private Connection()
+        {
+
+        }
+
+        public static Connection Instance
+        {
+            get{
+                if (instance == null) {
+                    instance = new Connection();
+                }
+                return instance;
+            }
+        }
+
+        public SqlDataReader reader { get; set; }
+
+        /// <summary>
+        /// Reflects only the most recent ExecuteQuery; throws if no query has run yet.
+        /// </summary>
+        public bool HasResult()
+        {
+            return reader.HasRows;
+        }
+
+        /// <summary>
+        /// Each call opens a new connection and replaces the shared reader; callers must finish
+        /// reading before the next query, or they lose the earlier one.
+        /// </summary>
+        public SqlDataReader ExecuteQuery(string query)
+        {
+            string connetionString = "Server =.\\SQLExpress;Database=Meteorology; Integrated Security=true";
+
+            var cnn = new SqlConnection(connetionString);
+            cnn.Open();
+
+            SqlCommand cmd = new SqlCommand(query, cnn);
+            reader = cmd.ExecuteReader();
+
+            return reader;
+        }
+    }
+}
