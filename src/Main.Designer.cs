@@ -32,6 +32,10 @@ namespace 区域气象站数据管理系统
             this.生产厂家 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.查找 = new System.Windows.Forms.Button();
             this.查询 = new System.Windows.Forms.Button();
+            this.新增 = new System.Windows.Forms.Button();
+            this.修改 = new System.Windows.Forms.Button();
+            this.删除 = new System.Windows.Forms.Button();
+            this.保存 = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.观测要素)).BeginInit();
             this.SuspendLayout();
             // 
@@ -171,11 +175,55 @@ namespace 区域气象站数据管理系统
             this.查询.UseVisualStyleBackColor = true;
             this.查询.Click += new System.EventHandler(this.查询_Click);
             // 
+            // 新增
+            // 
+            this.新增.Location = new System.Drawing.Point(90, 162);
+            this.新增.Name = "新增";
+            this.新增.Size = new System.Drawing.Size(92, 30);
+            this.新增.TabIndex = 13;
+            this.新增.Text = "新增";
+            this.新增.UseVisualStyleBackColor = true;
+            this.新增.Click += new System.EventHandler(this.新增_Click);
+            // 
+            // 修改
+            // 
+            this.修改.Location = new System.Drawing.Point(190, 162);
+            this.修改.Name = "修改";
+            this.修改.Size = new System.Drawing.Size(92, 30);
+            this.修改.TabIndex = 14;
+            this.修改.Text = "修改";
+            this.修改.UseVisualStyleBackColor = true;
+            this.修改.Click += new System.EventHandler(this.修改_Click);
+            // 
+            // 删除
+            // 
+            this.删除.Location = new System.Drawing.Point(290, 162);
+            this.删除.Name = "删除";
+            this.删除.Size = new System.Drawing.Size(92, 30);
+            this.删除.TabIndex = 15;
+            this.删除.Text = "删除";
+            this.删除.UseVisualStyleBackColor = true;
+            this.删除.Click += new System.EventHandler(this.删除_Click);
+            // 
+            // 保存
+            // 
+            this.保存.Location = new System.Drawing.Point(416, 162);
+            this.保存.Name = "保存";
+            this.保存.Size = new System.Drawing.Size(92, 30);
+            this.保存.TabIndex = 16;
+            this.保存.Text = "保存";
+            this.保存.UseVisualStyleBackColor = true;
+            this.保存.Click += new System.EventHandler(this.保存_Click);
+            // 
             // Main
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(520, 402);
+            this.Controls.Add(this.保存);
+            this.Controls.Add(this.删除);
+            this.Controls.Add(this.修改);
+            this.Controls.Add(this.新增);
             this.Controls.Add(this.查询);
             this.Controls.Add(this.查找);
             this.Controls.Add(this.观测要素);
@@ -217,5 +265,9 @@ namespace 区域气象站数据管理系统
         private System.Windows.Forms.DataGridViewTextBoxColumn 生产厂家;
         private System.Windows.Forms.Button 查找;
         private System.Windows.Forms.Button 查询;
+        private System.Windows.Forms.Button 新增;
+        private System.Windows.Forms.Button 修改;
+        private System.Windows.Forms.Button 删除;
+        private System.Windows.Forms.Button 保存;
     }
 }

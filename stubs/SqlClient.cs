@@ -6,7 +6,7 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.SqlClient
 {
-    internal class SqlConnection
+    internal class SqlConnection : IDisposable
     {
         internal readonly SqliteConnection sqlite;
 
@@ -20,6 +20,11 @@ namespace System.Data.SqlClient
         {
             sqlite.Open();
         }
+
+        public void Dispose()
+        {
+            sqlite.Dispose();
+        }
     }
 
     internal class SqlCommand
@@ -31,9 +36,19 @@ namespace System.Data.SqlClient
             sqlite = new SqliteCommand(query, connection.sqlite);
         }
 
+        public SqliteParameterCollection Parameters
+        {
+            get { return sqlite.Parameters; }
+        }
+
         public SqlDataReader ExecuteReader()
         {
             return new SqlDataReader(sqlite.ExecuteReader());
+        }
+
+        public int ExecuteNonQuery()
+        {
+            return sqlite.ExecuteNonQuery();
         }
     }
 

@@ -2,6 +2,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using 区域气象站数据管理系统;
+using 区域气象站数据管理系统.Control;
 using 区域气象站数据管理系统.Model;
 
 namespace Tests
@@ -29,6 +30,53 @@ namespace Tests
                 Assert.Equal("57001", 测试库.控件<TextBox>(main, "站号").Text);
                 Assert.Equal("西城区", 测试库.控件<TextBox>(main, "区划").Text);
                 Assert.Equal("57001-18", 测试库.控件<DataGridView>(main, "观测要素").Rows[(int)观测项目.降水].Cells[1].Value);
+            }
+        }
+
+        [Fact]
+        public void 新增修改删除经保存写入表()
+        {
+            测试库.建库(测试库.站(57001, "西城区", "2020-01-01 00:00"));
+            using (var main = new Main())
+            {
+                main.Show();
+                TextBox 站号 = 测试库.控件<TextBox>(main, "站号"), 站名 = 测试库.控件<TextBox>(main, "站名");
+                DataGridViewRow 风速 = 测试库.控件<DataGridView>(main, "观测要素").Rows[(int)观测项目.风速];
+                站号.Text = "57009";
+                站名.Text = "新站";
+                风速.SetValues(true, "风杯");
+                Assert.Null(测试库.点击(main, "新增"));
+                Assert.Equal("成功", 测试库.点击(main, "保存"));
+                string[] 行 = 测试库.读表()[1];
+                Assert.Equal(new[] { "57009", "西城区", "新站", "1", "风杯", "57001-27" }, 行.Take(3).Concat(行.Skip(25).Take(3)));
+                Assert.Equal("成功", 测试库.点击(main, "保存"));
+
+                站号.Text = "1";
+                站名.Text = "改名";
+                测试库.点击(main, "修改");
+                测试库.点击(main, "保存");
+                Assert.Equal(new[] { "57001", "57009" }, 测试库.读表().Select(r => r[0]));
+                Assert.Equal("改名", 测试库.读表()[1][2]);
+                Assert.Equal("57009", 站号.Text);
+
+                测试库.点击(main, "删除");
+                Assert.Equal("成功", 测试库.点击(main, "保存"));
+                Assert.Equal(new[] { "57001" }, 测试库.读表().Select(r => r[0]));
+                Assert.Equal("57001", 站号.Text);
+            }
+        }
+
+        [Fact]
+        public void 站号不是数字时不入队()
+        {
+            测试库.建库();
+            using (var main = new Main())
+            {
+                main.Show();
+                测试库.控件<TextBox>(main, "站号").Text = "57a01";
+                Assert.Equal("错误", 测试库.点击(main, "新增"));
+                Assert.Empty(Actions.Instance.toAdd);
+                Assert.Empty(Data.Instance.区域站信息);
             }
         }
     }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -48,6 +49,22 @@ namespace Tests
                         cmd.Parameters.AddWithValue("@p" + i, row[i]);
                     cmd.ExecuteNonQuery();
                 }
+            }
+        }
+
+        /// <summary>
+        /// A fresh read of station_information, ordered by 站号, every value as text.
+        /// </summary>
+        public static string[][] 读表()
+        {
+            using (var cnn = new SqliteConnection("Data Source=Meteorology.db"))
+            {
+                cnn.Open();
+                var reader = new SqliteCommand("SELECT * FROM station_information ORDER BY 站号", cnn).ExecuteReader();
+                var rows = new List<string[]>();
+                while (reader.Read())
+                    rows.Add(Enumerable.Range(0, reader.FieldCount).Select(i => Convert.ToString(reader.GetValue(i))).ToArray());
+                return rows.ToArray();
             }
         }
 

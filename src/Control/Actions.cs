@@ -38,8 +38,8 @@ namespace 区域气象站数据管理系统.Control
 
         /// <summary>
         /// Queued adds commit before deletes and deletes before modifications; an item in several
-        /// lists is committed once per list. The lists are not cleared afterwards, so a second save
-        /// repeats every commit.
+        /// lists is committed once per list. The lists are emptied afterwards, so a second save
+        /// repeats no commit.
         /// </summary>
         public void SaveAllActions() {
             foreach(var added in toAdd) {
@@ -51,6 +51,9 @@ namespace 区域气象站数据管理系统.Control
             foreach(var modified in toModify) {
                 modified.CommitChanges();
             }
+            toAdd.Clear();
+            toDelete.Clear();
+            toModify.Clear();
         }
     }
 }

@@ -1,9 +1,11 @@
+using System.Collections.Generic;
 using System.Data.SqlClient;
 namespace 区域气象站数据管理系统.Control
 {
     internal class Connection
     {
         private static Connection instance;
+        private const string connetionString = "Server =.\\SQLExpress;Database=Meteorology; Integrated Security=true";
         private Connection()
         {
 
@@ -35,8 +37,6 @@ namespace 区域气象站数据管理系统.Control
         /// </summary>
         public SqlDataReader ExecuteQuery(string query)
         {
-            string connetionString = "Server =.\\SQLExpress;Database=Meteorology; Integrated Security=true";
-
             var cnn = new SqlConnection(connetionString);
             cnn.Open();
 
@@ -44,6 +44,21 @@ namespace 区域气象站数据管理系统.Control
             reader = cmd.ExecuteReader();
 
             return reader;
+        }
+
+        /// <summary>
+        /// Runs a statement on a connection of its own; each parameter is named without its @.
+        /// </summary>
+        public int ExecuteNonQuery(string query, Dictionary<string, object> parameters)
+        {
+            using (var cnn = new SqlConnection(connetionString)) {
+                cnn.Open();
+                SqlCommand cmd = new SqlCommand(query, cnn);
+                foreach (var parameter in parameters) {
+                    cmd.Parameters.AddWithValue("@" + parameter.Key, parameter.Value);
+                }
+                return cmd.ExecuteNonQuery();
+            }
         }
     }
 }
