@@ -30,7 +30,7 @@ namespace 区域气象站数据管理系统
             this.区划.Name = "区划";
             this.区划.Size = new System.Drawing.Size(121, 24);
             this.区划.TabIndex = 0;
-            this.区划.TextChanged += new System.EventHandler(this.区划_TextChanged);
+            this.区划.SelectedIndexChanged += new System.EventHandler(this.区划_TextChanged);
             // 
             // label1
             // 

@@ -98,7 +98,7 @@ namespace 区域气象站数据管理系统 {
             this.区划列表.Name = "区划列表";
             this.区划列表.Size = new System.Drawing.Size(233, 24);
             this.区划列表.TabIndex = 8;
-            this.区划列表.TextChanged += new System.EventHandler(this.区划列表_TextChanged);
+            this.区划列表.SelectedIndexChanged += new System.EventHandler(this.区划列表_TextChanged);
             // 
             // label3
             // 

@@ -47,15 +47,16 @@ namespace 区域气象站数据管理系统 {
         }
 
         /// <summary>
-        /// Only the station-information option fills the region list; one entry is added per
-        /// station, so a region with several stations appears several times.
+        /// Only the station-information option fills the region list, with each region once.
         /// </summary>
         private void Query_Load(object sender, EventArgs e) {
             Data data = Data.Instance;
             // 地区站信息
             if (记录1.Checked) {
                 foreach(区域站信息 row in data.区域站信息) {
-                    区划列表.Items.Add(row.区划);
+                    if(!区划列表.Items.Contains(row.区划)) {
+                        区划列表.Items.Add(row.区划);
+                    }
                 }
             }
         }
