@@ -41,9 +41,9 @@ namespace System.Data.SqlClient
             get { return sqlite.Parameters; }
         }
 
-        public SqlDataReader ExecuteReader()
+        public SqlDataReader ExecuteReader(CommandBehavior behavior)
         {
-            return new SqlDataReader(sqlite.ExecuteReader());
+            return new SqlDataReader(sqlite.ExecuteReader(behavior));
         }
 
         public int ExecuteNonQuery()
@@ -69,6 +69,11 @@ namespace System.Data.SqlClient
         public bool Read()
         {
             return sqlite.Read();
+        }
+
+        public void Close()
+        {
+            sqlite.Close();
         }
 
         public int GetInt32(int i)

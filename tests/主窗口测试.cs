@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -30,6 +31,9 @@ namespace Tests
                 Assert.Equal("57001", 测试库.控件<TextBox>(main, "站号").Text);
                 Assert.Equal("西城区", 测试库.控件<TextBox>(main, "区划").Text);
                 Assert.Equal("57001-18", 测试库.控件<DataGridView>(main, "观测要素").Rows[(int)观测项目.降水].Cells[1].Value);
+                // Once loaded, no connection to Meteorology.db stays open.
+                var ls = new ProcessStartInfo("ls", "-l /proc/" + Process.GetCurrentProcess().Id + "/fd") { RedirectStandardOutput = true, UseShellExecute = false };
+                Assert.DoesNotContain("Meteorology.db", Process.Start(ls).StandardOutput.ReadToEnd());
             }
         }
 

@@ -41,13 +41,16 @@ namespace Tests
             using (var cnn = new SqliteConnection("Data Source=Meteorology.db"))
             {
                 cnn.Open();
-                new SqliteCommand(File.ReadAllText("Meteorology.sql"), cnn).ExecuteNonQuery();
+                using (var cmd = new SqliteCommand(File.ReadAllText("Meteorology.sql"), cnn))
+                    cmd.ExecuteNonQuery();
                 foreach (object[] row in rows)
                 {
-                    var cmd = new SqliteCommand("INSERT INTO station_information VALUES (" + string.Join(", ", row.Select((v, i) => "@p" + i)) + ")", cnn);
-                    for (int i = 0; i < row.Length; i++)
-                        cmd.Parameters.AddWithValue("@p" + i, row[i]);
-                    cmd.ExecuteNonQuery();
+                    using (var cmd = new SqliteCommand("INSERT INTO station_information VALUES (" + string.Join(", ", row.Select((v, i) => "@p" + i)) + ")", cnn))
+                    {
+                        for (int i = 0; i < row.Length; i++)
+                            cmd.Parameters.AddWithValue("@p" + i, row[i]);
+                        cmd.ExecuteNonQuery();
+                    }
                 }
             }
         }
@@ -60,11 +63,14 @@ namespace Tests
             using (var cnn = new SqliteConnection("Data Source=Meteorology.db"))
             {
                 cnn.Open();
-                var reader = new SqliteCommand("SELECT * FROM station_information ORDER BY 站号", cnn).ExecuteReader();
-                var rows = new List<string[]>();
-                while (reader.Read())
-                    rows.Add(Enumerable.Range(0, reader.FieldCount).Select(i => Convert.ToString(reader.GetValue(i))).ToArray());
-                return rows.ToArray();
+                using (var cmd = new SqliteCommand("SELECT * FROM station_information ORDER BY 站号", cnn))
+                using (var reader = cmd.ExecuteReader())
+                {
+                    var rows = new List<string[]>();
+                    while (reader.Read())
+                        rows.Add(Enumerable.Range(0, reader.FieldCount).Select(i => Convert.ToString(reader.GetValue(i))).ToArray());
+                    return rows.ToArray();
+                }
             }
         }
 

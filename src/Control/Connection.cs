@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Data;
 using System.Data.SqlClient;
 namespace 区域气象站数据管理系统.Control
 {
@@ -33,7 +34,8 @@ namespace 区域气象站数据管理系统.Control
 
         /// <summary>
         /// Each call opens a new connection and replaces the shared reader; callers must finish
-        /// reading before the next query, or they lose the earlier one.
+        /// reading before the next query, or they lose the earlier one. Closing the reader closes
+        /// the connection.
         /// </summary>
         public SqlDataReader ExecuteQuery(string query)
         {
@@ -41,7 +43,7 @@ namespace 区域气象站数据管理系统.Control
             cnn.Open();
 
             SqlCommand cmd = new SqlCommand(query, cnn);
-            reader = cmd.ExecuteReader();
+            reader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
 
             return reader;
         }

@@ -191,6 +191,7 @@ namespace 区域气象站数据管理系统.Model
 
                 this.区域站信息.Add(info);
             }
+            reader.Close();
             // Called only after the reader is drained; Main receives index 0 and shows empty fields
             // when no station was loaded.
             main.Set区域站信息(0);
