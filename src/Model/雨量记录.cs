@@ -11,7 +11,7 @@ namespace 区域气象站数据管理系统.Model
         public float 湿度;
         public int 风速;
         public string 开始时间;
-        public string 结束世间;
+        public string 结束时间;
         public string 名称;
         public string 生产厂;
         public string 型号;
